@@ -1,0 +1,292 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using SnapShot.Classes;
+using System.Threading;
+
+namespace SnapShot.Forms
+{
+	public partial class frmProfiles : Form
+	{
+		/// <summary>
+		/// Main form whose registerKeys is called after every refill, so hotkey changes made here
+		/// take effect at once.
+		/// </summary>
+		frmMain dlgMain;
+
+		public frmProfiles(frmMain callback)
+		{
+			InitializeComponent();
+			this.dlgMain = callback;
+		}
+		#region Threaded methods
+		/// <summary>
+		/// Runs on a worker thread started by ThreadedRefill. Each control change goes through
+		/// stcInvoke by method name; when that reports "fail", the same work is done directly on
+		/// this thread.
+		/// </summary>
+		private void clearAndFillList()
+		{
+			try
+			{
+				if (objListProfiles.Items.Count > 0)
+				{
+					if ((string)stcInvoke.Invoke(this, "invokeClearLVItems", new string[0]) == "fail")
+						objListProfiles.Items.Clear();
+				}
+
+				List<string> smk;
+				foreach (string SnapShotString in stcProfiles.listProfiles())
+				{
+					smk = new List<string>();
+					smk.Add(SnapShotString);
+					smk.Add(stcProfiles.getProfileInfo(SnapShotString, "Description"));
+					smk.Add(stcProfiles.getProfileInfo(SnapShotString, "HotKeyString"));
+					// Only the exact string "True" shows as Yes; any other stored value shows as
+					// No.
+					smk.Add(stcProfiles.getProfileInfo(SnapShotString, "Enabled") == "True" ? "Yes" : "No");
+
+					string[] datarow = smk.ToArray();
+
+					if ((string)stcInvoke.Invoke(this, "invokeAddLVItem", new object[] { datarow }) == "fail")
+						this.invokeAddLVItem(datarow);
+				}
+
+				// Re-registering after the rebuild keeps hotkeys in step with enable, disable,
+				// edit and delete.
+				if ((string)stcInvoke.Invoke(this, "invokeRegisterKeys", new string[0]) == "fail")
+					this.invokeRegisterKeys();
+			}
+			catch (Exception ex)
+			{
+				stcError.Catch(ex);
+			}
+		}
+
+		/// <summary>
+		/// Called by name through stcInvoke, so renaming it also means changing the string at each
+		/// call site.
+		/// </summary>
+		public void invokeAddLVItem(string[] strData)
+		{
+			try
+			{
+				ListViewItem itemData = new ListViewItem(strData);
+				objListProfiles.Items.Add(itemData);
+			}
+			catch (Exception ex)
+			{
+				stcError.Catch(ex);
+			}
+		}
+
+		public void invokeRegisterKeys()
+		{
+			dlgMain.registerKeys();
+		}
+
+		public void invokeClearLVItems()
+		{
+			try
+			{
+				objListProfiles.Items.Clear();
+			}
+			catch (Exception ex)
+			{
+				stcError.Catch(ex);
+			}
+		}
+		#endregion
+
+		#region Events
+		private void handleSelection(object sender, EventArgs e)
+		{
+			try
+			{
+				// The action buttons need exactly one selected row; the handlers all act on
+				// SelectedItems[0].
+				if (objListProfiles.SelectedItems.Count == 1)
+				{
+					btnDelete.Enabled = true;
+					btnEdit.Enabled = true;
+					btnEnable.Enabled = true;
+					btnDisable.Enabled = true;
+					btnDuplicate.Enabled = true;
+				}
+				else
+				{
+					btnDelete.Enabled = false;
+					btnEdit.Enabled = false;
+					btnEnable.Enabled = false;
+					btnDisable.Enabled = false;
+					btnDuplicate.Enabled = false;
+				}
+			}
+			catch (Exception ex)
+			{
+				stcError.Catch(ex);
+			}
+		}
+
+		private void loadStartupList(object sender, EventArgs e)
+		{
+			try
+			{
+				ThreadedRefill();
+			}
+			catch (Exception ex)
+			{
+				stcError.Catch(ex);
+			}
+		}
+
+		private void btnEdit_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				if (objListProfiles.SelectedItems.Count > 0)
+				{
+					string SnapShotString = objListProfiles.SelectedItems[0].Text;
+					frmProfile diaProfile = new frmProfile(true, SnapShotString, dlgMain);
+					if (diaProfile.ShowDialog() == DialogResult.OK)
+						ThreadedRefill();
+				}
+			}
+			catch (Exception ex)
+			{
+				stcError.Catch(ex);
+			}
+		}
+
+		private void btnEnable_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				if (objListProfiles.SelectedItems.Count > 0)
+				{
+					string SnapShotString = objListProfiles.SelectedItems[0].Text;
+					// Writes and refreshes only when the stored value is not already "True".
+					if (stcProfiles.getProfileInfo(SnapShotString, "Enabled") != "True")
+					{
+						stcProfiles.putProfileInfo(SnapShotString, "Enabled", "True");
+						ThreadedRefill();
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				stcError.Catch(ex);
+			}
+		}
+
+		/// <summary>
+		/// Starts a new thread per call without waiting for it, so the list fills after this
+		/// returns.
+		/// </summary>
+		private void ThreadedRefill()
+		{
+			try
+			{
+				Thread thrRefill = new Thread(clearAndFillList);
+				thrRefill.Start();
+			}
+			catch (Exception ex)
+			{
+				stcError.Catch(ex);
+			}
+		}
+
+		private void btnDisable_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				if (objListProfiles.SelectedItems.Count > 0)
+				{
+					string SnapShotString = objListProfiles.SelectedItems[0].Text;
+					if (stcProfiles.getProfileInfo(SnapShotString, "Enabled") != "False")
+					{
+						stcProfiles.putProfileInfo(SnapShotString, "Enabled", "False");
+						Thread thrRefill = new Thread(clearAndFillList);
+						thrRefill.Start();
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				stcError.Catch(ex);
+			}
+		}
+
+		private void btnCreate_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				frmProfile diaProfile = new frmProfile(false, "", dlgMain);
+				if (diaProfile.ShowDialog() == DialogResult.OK)
+					ThreadedRefill();
+			}
+			catch (Exception ex)
+			{
+				stcError.Catch(ex);
+			}
+		}
+
+		private void btnClose_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				this.Close();
+			}
+			catch (Exception ex)
+			{
+				stcError.Catch(ex);
+			}
+		}
+
+		private void btnDelete_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				if (objListProfiles.SelectedItems.Count > 0)
+				{
+					string SnapShotString = objListProfiles.SelectedItems[0].Text;
+					// Nothing is deleted unless the user confirms with OK.
+					if (MessageBox.Show("Are you sure you want to delete profile: " + SnapShotString, "Confirmation", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.OK)
+					{
+						stcProfiles.deleteProfile(SnapShotString);
+						ThreadedRefill();
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				stcError.Catch(ex);
+			}
+		}
+
+		private void btnDuplicate_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				if (objListProfiles.SelectedItems.Count > 0)
+				{
+					string SnapShotString = objListProfiles.SelectedItems[0].Text;
+					frmDuplicate diaDuplicate = new frmDuplicate();
+					if (diaDuplicate.ShowDialog() == DialogResult.OK)
+					{
+						stcRegistry.copyProfile(SnapShotString, diaDuplicate.tbName.Text);
+						// The copy is stored as disabled, so registerKeys skips it until it is
+						// enabled here.
+						stcProfiles.putProfileInfo(diaDuplicate.tbName.Text, "Enabled", "False");
+						ThreadedRefill();
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				stcError.Catch(ex);
+			}
+		}
+		#endregion
+	}
+}
