@@ -121,7 +121,8 @@ public sealed class KeyboardHook : IDisposable
             try
             {
                 this.dlgMain = dlgMain;
-                this.CreateHandle(new CreateParams());
+                // Mono's X11 driver throws on a null caption.
+                this.CreateHandle(new CreateParams() { Caption = "" });
             }
             catch (Exception eException)
             {

@@ -16,6 +16,10 @@ namespace SnapShot
 	{
 		public KeyboardHook keyHook;
 		public string currentProfile = "";
+		/// <summary>
+		/// The settings file beside the program, used by the earlier configuration dialog.
+		/// </summary>
+		public clsIni iclsIni = new clsIni(System.IO.Path.Combine(Application.StartupPath, "SnapShot.ini"));
 
 		public frmMain()
 		{
@@ -189,6 +193,11 @@ namespace SnapShot
 				message = "Oops.. You probably didn't configure this profile correctly.";
 
 			mm_notifyIcon.ShowBalloonTip(5000, "SnapShot: " + profile, message, ToolTipIcon.Info);
+		}
+
+		public void Tip(ToolTipIcon icon, string text, string title)
+		{
+			mm_notifyIcon.ShowBalloonTip(5000, title, text, icon);
 		}
 
 		private void tsAbout_Click(object sender, EventArgs e)

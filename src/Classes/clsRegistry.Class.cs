@@ -43,7 +43,11 @@ namespace SnapShot.Classes {
                 
                 if(myKey != null)
                 {
-                    string s = myKey.GetValue(Key).ToString();
+                    // Every key is closed after use: Mono keeps an open key's handler, which
+                    // goes stale once the key is deleted and breaks a later key of that name.
+                    object value = myKey.GetValue(Key);
+                    myKey.Close();
+                    string s = value.ToString();
 
                     if (s == null)
                     {
@@ -80,6 +84,7 @@ namespace SnapShot.Classes {
                 myKey = myKey.CreateSubKey(SubTree + Directory);
 
                 returnReg = myKey.GetSubKeyNames();
+                myKey.Close();
             }
             catch (System.Exception e)
             {
@@ -104,6 +109,7 @@ namespace SnapShot.Classes {
                 //If it exists, then we delete it.
                 if (myKey != null)
                 {
+                    myKey.Close();
                     myReg.DeleteSubKeyTree(SubTree + p);
                 }
             }
@@ -135,6 +141,9 @@ namespace SnapShot.Classes {
 
             //recursively copy all keys from the original key path
             RecurseCopyKey(sourceKey, destinationKey);
+            sourceKey.Close();
+            destinationKey.Close();
+            myReg.Close();
 
             return true;
         }

@@ -15,9 +15,11 @@ namespace SnapShot.Classes
             try
             {
                 String Format = stcProfiles.getProfileInfo(Profile, "SaveFormat");
-                // At least one trailing backslash is forced, so the file name is appended inside
-                // the folder.
-                String Directory = stcTools.fixSlashes("\\", stcProfiles.getProfileInfo(Profile, "SaveLocation"), false, true);
+                // At least one trailing directory separator is forced, so the file name is appended
+                // inside the folder. A leading one is kept: on Linux it starts every absolute path.
+                String Location = stcProfiles.getProfileInfo(Profile, "SaveLocation");
+                String Separator = System.IO.Path.DirectorySeparatorChar.ToString();
+                String Directory = stcTools.fixSlashes(Separator, Location, Location.StartsWith(Separator), true);
 
                 String ObjFilename = Directory + stcTools.fileName(Profile, "SaveFormat");
 

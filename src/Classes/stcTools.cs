@@ -93,7 +93,9 @@ namespace SnapShot.Classes
             try
             {
                 // line isn't useless as it looks! :)
-                String TestFile = (fixSlashes("\\", directory, false, true)) + "snapshot.tmp";
+                // A leading separator is kept, as stcSave.SaveFile keeps it.
+                String Separator = Path.DirectorySeparatorChar.ToString();
+                String TestFile = (fixSlashes(Separator, directory, directory.StartsWith(Separator), true)) + "snapshot.tmp";
 
                 // Streamwriter Object to test if the file system is writable, or has
                 // other issues.
