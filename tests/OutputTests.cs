@@ -19,9 +19,7 @@ namespace SnapShot.Tests
 				"SaveFile", "True", "SaveLocation", folder, "SaveFormat", "JPEG", "FilePrefix", "shot-");
 			main.runProfile("disk");
 
-			Assert.IsTrue(WaitFor(() => Directory.GetFiles(folder, "shot-*.jpg").Length == 1));
-			string file = Directory.GetFiles(folder)[0];
-			Assert.IsTrue(WaitFor(() => { try { using (Image image = Image.FromFile(file)) return true; } catch { return false; } }));
+			string file = WaitForImage("shot-*.jpg");
 			using (Image image = Image.FromFile(file))
 			{
 				Assert.AreEqual(ImageFormat.Jpeg, image.RawFormat);

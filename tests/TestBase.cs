@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -17,6 +18,12 @@ namespace SnapShot.Tests
 		protected frmMain main;
 		protected string folder;
 
+		private Thread watcher;
+		private volatile bool stopWatching;
+		private readonly List<string> dialogs = new List<string>();
+		private DialogResult answer = DialogResult.OK;
+		private Action<Form> answerFill;
+
 		[SetUp]
 		public void CreateMain()
 		{
@@ -24,6 +31,10 @@ namespace SnapShot.Tests
 			folder = Path.Combine(Path.GetTempPath(), "snapshot-test-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(folder);
 			main = new frmMain();
+			stopWatching = false;
+			watcher = new Thread(WatchDialogs);
+			watcher.IsBackground = true;
+			watcher.Start();
 		}
 
 		[TearDown]
@@ -39,6 +50,9 @@ namespace SnapShot.Tests
 			}
 			main.Dispose();
 			Directory.Delete(folder, true);
+			stopWatching = true;
+			watcher.Join();
+			CollectionAssert.IsEmpty(dialogs, "Dialogs that no test step expected");
 		}
 
 		/// <summary>
@@ -57,63 +71,95 @@ namespace SnapShot.Tests
 			return true;
 		}
 
+		/// <summary>
+		/// Waits for the one file that matches the pattern and for it to be readable as an image.
+		/// </summary>
+		protected string WaitForImage(string pattern)
+		{
+			Assert.IsTrue(WaitFor(() => Directory.GetFiles(folder, pattern).Length == 1), "no " + pattern);
+			string file = Directory.GetFiles(folder, pattern)[0];
+			Assert.IsTrue(WaitFor(() => { try { using (Image image = Image.FromFile(file)) return true; } catch { return false; } }));
+			return file;
+		}
+
 		protected static T Find<T>(Form form, string name) where T : Control
 		{
 			return (T)form.Controls.Find(name, true)[0];
 		}
 
 		/// <summary>
-		/// Runs the action while every modal dialog it opens, on any thread, is answered with the
-		/// result after fill has run on it. Returns "caption: text" of each dialog answered.
+		/// Answers every modal dialog that opens, on any thread, so that no test waits on one. A
+		/// dialog outside Answer is answered with OK and fails the test at its end.
 		/// </summary>
-		protected static List<string> Answer(Action action, DialogResult result, Action<Form> fill = null)
+		private void WatchDialogs()
 		{
-			List<string> captions = new List<string>();
 			HashSet<Form> answered = new HashSet<Form>();
-			bool stop = false;
-			Thread watcher = new Thread(() =>
+			while (!stopWatching)
 			{
-				while (!stop)
+				Thread.Sleep(100);
+				try
 				{
-					Thread.Sleep(100);
-					try
+					foreach (Form form in Application.OpenForms)
 					{
-						foreach (Form form in Application.OpenForms)
+						if (!form.Modal || !form.IsHandleCreated || !form.Visible || answered.Contains(form))
+							continue;
+						answered.Add(form);
+						// Mono's message box keeps its text in msgbox_text.
+						FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+						DialogResult result;
+						Action<Form> fill;
+						lock (dialogs)
 						{
-							if (!form.Modal || !form.IsHandleCreated || !form.Visible || answered.Contains(form))
-								continue;
-							answered.Add(form);
-							// Mono's message box keeps its text in msgbox_text.
-							FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-							lock (captions)
-								captions.Add(form.Text + (text == null ? "" : ": " + text.GetValue(form)));
-							Form dialog = form;
-							dialog.BeginInvoke(new MethodInvoker(() =>
-							{
-								if (fill != null)
-									fill(dialog);
-								dialog.DialogResult = result;
-							}));
+							dialogs.Add(form.Text + (text == null ? "" : ": " + text.GetValue(form)));
+							result = answer;
+							fill = answerFill;
 						}
-					}
-					catch (InvalidOperationException)
-					{
-						// The collection changed while it was read; it is read again.
+						Form dialog = form;
+						dialog.BeginInvoke(new MethodInvoker(() =>
+						{
+							if (fill != null)
+								fill(dialog);
+							dialog.DialogResult = result;
+						}));
 					}
 				}
-			});
-			watcher.IsBackground = true;
-			watcher.Start();
+				catch (InvalidOperationException)
+				{
+					// The collection changed while it was read; it is read again.
+				}
+			}
+		}
+
+		/// <summary>
+		/// Runs the action while the dialogs it opens are answered with the result after fill has
+		/// run on them. Returns "caption: text" of each dialog answered.
+		/// </summary>
+		protected List<string> Answer(Action action, DialogResult result, Action<Form> fill = null)
+		{
+			lock (dialogs)
+			{
+				dialogs.Clear();
+				answer = result;
+				answerFill = fill;
+			}
 			try
 			{
 				action();
 			}
 			finally
 			{
-				stop = true;
-				watcher.Join();
+				lock (dialogs)
+				{
+					answer = DialogResult.OK;
+					answerFill = null;
+				}
 			}
-			return captions;
+			lock (dialogs)
+			{
+				List<string> answered = new List<string>(dialogs);
+				dialogs.Clear();
+				return answered;
+			}
 		}
 
 		/// <summary>

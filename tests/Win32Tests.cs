@@ -27,7 +27,7 @@ namespace SnapShot.Tests
 			CollectionAssert.IsEmpty(Answer(() => main.registerKeys(), DialogResult.OK));
 
 			Run("xdotool", "key ctrl+shift+F9");
-			Assert.IsTrue(WaitFor(() => Directory.GetFiles(folder, "key-*.png").Length == 1));
+			WaitForImage("key-*.png");
 		}
 
 		[Test]
@@ -41,9 +41,7 @@ namespace SnapShot.Tests
 					"SaveFile", "True", "SaveLocation", folder, "FilePrefix", "win-");
 				main.runProfile("window");
 
-				Assert.IsTrue(WaitFor(() => Directory.GetFiles(folder, "win-*.png").Length == 1));
-				string file = Directory.GetFiles(folder)[0];
-				Assert.IsTrue(WaitFor(() => { try { using (Image image = Image.FromFile(file)) return true; } catch { return false; } }));
+				string file = WaitForImage("win-*.png");
 				using (Bitmap image = new Bitmap(file))
 				{
 					Assert.AreEqual(new Size(200, 150), image.Size);
