@@ -64,6 +64,14 @@ namespace SnapShot.Tests
 		}
 
 		[Test]
+		public void CanWriteOnlyToAnExistingFolder()
+		{
+			Assert.IsTrue(stcTools.CanWrite(folder));
+			Assert.IsFalse(stcTools.CanWrite(Path.Combine(folder, "missing")));
+			Assert.AreEqual(0, Directory.GetFiles(folder).Length);
+		}
+
+		[Test]
 		public void TotalBoundsSkipMissingScreens()
 		{
 			MethodInfo getTotalBounds = typeof(stcCapture).GetMethod("getTotalBounds", BindingFlags.NonPublic | BindingFlags.Static);

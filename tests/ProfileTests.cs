@@ -75,6 +75,9 @@ namespace SnapShot.Tests
 			// Each refill ends by registering the hotkeys anew through stcInvoke.
 			Assert.IsTrue(WaitFor(() => list.Items.Count == 1 && main.keyHook != hook));
 			CollectionAssert.AreEqual(new[] { "copy" }, stcProfiles.listProfiles());
+			// A deleted name can be used again.
+			stcProfiles.putProfileInfo("work", "Description", "Again");
+			Assert.AreEqual("Again", stcProfiles.getProfileInfo("work", "Description"));
 			dialog.Close();
 		}
 	}
