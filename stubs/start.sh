@@ -8,5 +8,5 @@ bash stubs/build.sh
 python3 stubs/server.py --port 8765 --folder "$HOME/.snapshot-server" "$@" &
 server=$!
 trap 'kill $server' EXIT
-export http_proxy=http://127.0.0.1:8765 no_proxy=127.0.0.1,localhost
+export http_proxy=http://127.0.0.1:8765
 mono src/bin/Debug/SnapShot.exe

@@ -12,10 +12,10 @@ namespace SnapShot.Tests
 		public void ProfileDialogCreatesAProfileAndLoadsItForEditing()
 		{
 			frmProfile create = new frmProfile(false, "", main);
-			create.Show();
-			// The screens are listed from another thread through stcInvoke.
+			// The screens are listed from another thread, started by the constructor.
 			CheckedListBox screens = Find<CheckedListBox>(create, "checkListBoxesScreens");
 			Assert.IsTrue(WaitFor(() => screens.Items.Count == Screen.AllScreens.Length));
+			create.Show();
 			StringAssert.StartsWith("Screen 1 (", screens.Items[0].ToString());
 			screens.SetItemChecked(0, true);
 			Find<TextBox>(create, "txtProfileName").Text = "work";

@@ -15,11 +15,13 @@ namespace SnapShot.Classes
         {
             try
             {
-                if (!target.InvokeRequired)
+                // Mono leaves InvokeRequired false while a form's handle is being created (during
+                // Load), so a thread without a message loop also counts as off the control's thread.
+                if (!target.IsHandleCreated || (!target.InvokeRequired && Application.MessageLoop))
                     return "fail";
 
                 MethodInfo objMethod = target.GetType().GetMethod(method);
-                return target.Invoke(new Func<object>(delegate { return objMethod.Invoke(target, args); }));
+                return target.EndInvoke(target.BeginInvoke(new Func<object>(delegate { return objMethod.Invoke(target, args); })));
             }
             catch
             {
