@@ -143,6 +143,10 @@ public sealed class KeyboardHook : IDisposable
 
                 if (m.Msg == WM_HOTKEY)
                 {
+                    // LParam carries the modifier flags in its low word and the key in its high word.
+                    if (KeyPressed != null)
+                        KeyPressed(this, new KeyPressedEventArgs((ModifierKeys)((int)m.LParam & 0xFFFF), (Keys)(((int)m.LParam >> 16) & 0xFFFF)));
+
                     // For WM_HOTKEY, WParam carries the id that was given to RegisterHotKey.
                     String ProfileID = SnapShot.Classes.stcRegistry.GetString("\\Runtime\\KeyID", m.WParam.ToString());
 

@@ -23,7 +23,7 @@ namespace SnapShot
 			checkCopylink.Enabled = false;
 			
 			// Setting Checked here raises the CheckedChanged handlers, which write back to the
-			// settings file and re-enable Apply.
+			// settings file and enable Apply; Apply is disabled again at the end.
 			switch (dlgMain.iclsIni.IniReadValue("Configuration", "DefaultAction")) {
 				case "radioWholeScreen":
 					radioWholeScreen.Checked = true;
@@ -78,6 +78,7 @@ namespace SnapShot
 					comboBox.SelectedIndex = 0;
 					break;
 			}
+			buttonApply.Enabled = false;
 		}
 
 		void SetEdited(object sender, EventArgs e)

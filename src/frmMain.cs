@@ -126,18 +126,18 @@ namespace SnapShot
 		{
 			if (stcProfiles.getProfileInfo(Profile, "Enabled") == "True")
 			{
-				// runThreadedProfile reads its profile name from currentProfile, so the field is
-				// set before Start.
+				// Each thread is handed its own profile name, so two runs started close together
+				// can't take each other's; currentProfile keeps the one started last.
 				Thread thrRunProfile = new Thread(runThreadedProfile);
 				currentProfile = Profile;
 				thrRunProfile.Name = "SnapShot Profile Runner: " + Profile;
-				thrRunProfile.Start();
+				thrRunProfile.Start(Profile);
 			}
 		}
 
-		public void runThreadedProfile()
+		public void runThreadedProfile(object Profile)
 		{
-			string profileName = currentProfile;
+			string profileName = (string)Profile;
 			List<string> messages = new List<string>();
 
 			// Any CaptureMethod other than "WholeScreen" goes through getImage.
@@ -156,6 +156,7 @@ namespace SnapShot
 				messages.Add(stcWebClient.Run(imgData, profileName, this) ? "The screenshot has succesfully been posted to our server" : "An error occured while posting the screenshot to our server");
 			if (stcProfiles.getProfileInfo(profileName, "UseCustom") == "True")
 				messages.Add(stcCustomHandling.Run(imgData, profileName, this) ? "Custom Handling has succesfully been executed, any result has been copied to your clipboard" : "An error occured while executing Custom Handling");
+			imgData.Dispose();
 
 			StringBuilder sb = new StringBuilder();
 			

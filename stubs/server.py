@@ -48,8 +48,13 @@ class Handler(http.server.BaseHTTPRequestHandler):
             return
         query = {k: v[0] for k, v in urllib.parse.parse_qs(url.query, keep_blank_values=True).items()}
         body = self.rfile.read(int(self.headers.get("Content-Length", 0)))
-        self.reply(b"")
+        try:
+            self.store(query, body)
+        finally:
+            # The result is recorded before the answer, so the client's next request finds it.
+            self.reply(b"")
 
+    def store(self, query, body):
         password = self.server.accounts.get(query.get("username"))
         if password is None or hashlib.md5(password.encode()).hexdigest() != query.get("password"):
             self.server.results[query.get("return", "")] = "ERROR\nWrong user name or password."

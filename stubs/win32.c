@@ -39,6 +39,7 @@ typedef struct {
 	int id;
 	KeyCode code;
 	unsigned int mods;
+	long lParam;    /* as WM_HOTKEY carries it: the modifier flags, and the key in the high word */
 } HotKey;
 
 static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
@@ -103,7 +104,7 @@ static void postHotKey(const HotKey *hk)
 	msg.xclient.data.l[0] = (long)hk->hwnd;
 	msg.xclient.data.l[1] = WM_HOTKEY;
 	msg.xclient.data.l[2] = hk->id;
-	msg.xclient.data.l[3] = 0;
+	msg.xclient.data.l[3] = hk->lParam;
 	XSendEvent(dpy, hk->hwnd, False, 0, &msg);
 	XFlush(dpy);
 }
@@ -158,7 +159,7 @@ int RegisterHotKey(void *hWnd, int id, unsigned int fsModifiers, unsigned int vk
 				ungrab(code, mods);
 				XSync(dpy, False);
 			} else {
-				HotKey hk = { (Window)(uintptr_t)hWnd, id, code, mods };
+				HotKey hk = { (Window)(uintptr_t)hWnd, id, code, mods, (long)((vk << 16) | fsModifiers) };
 				hotkeys[hotkeyCount++] = hk;
 				ok = 1;
 				if (!listening) {

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
 using SnapShot.Classes;
@@ -31,11 +32,16 @@ namespace SnapShot.Tests
 		public void CustomHandlingPutsTheProgramsOutputOnTheClipboard()
 		{
 			string script = Path.Combine(folder, "handler.sh");
-			File.WriteAllText(script, "#!/bin/sh\nprintf 'name %s\\r\\n\\r\\n' \"$2\"\nhead -c 3 \"$1\" | od -An -tx1\n");
+			// More error output than a pipe holds comes first.
+			File.WriteAllText(script, "#!/bin/sh\nyes error | head -c 200000 >&2\nprintf 'name %s\\r\\n\\r\\n' \"$2\"\nhead -c 3 \"$1\" | od -An -tx1\n");
 			Mono.Unix.Native.Syscall.chmod(script, Mono.Unix.Native.FilePermissions.ALLPERMS);
 			PutProfile("custom", "UseCustom", "True", "CustomLocation", script, "CustomFormat", "GIF", "FilePrefix", "c-");
 
-			Assert.IsTrue(stcCustomHandling.Run(new Bitmap(20, 10), "custom", main));
+			bool result = false;
+			Thread run = new Thread(() => result = stcCustomHandling.Run(new Bitmap(20, 10), "custom", main)) { IsBackground = true };
+			run.Start();
+			Assert.IsTrue(run.Join(15000), "the run still waits for the program");
+			Assert.IsTrue(result);
 
 			// Empty lines and carriage returns are dropped; the GIF file starts with "GIF".
 			string[] lines = Clipboard.GetText().Split('\n');
@@ -48,7 +54,23 @@ namespace SnapShot.Tests
 		public void FileNameTakesThePrefixAndTheFormatsExtension()
 		{
 			PutProfile("p", "FilePrefix", "pre-", "SaveFormat", "JPEG", "FTPFormat", "GIF", "CustomFormat", "BMP");
-			StringAssert.IsMatch(@"^pre-\d{5,8}-\d{1,6}\.jpg$", stcTools.fileName("p", "SaveFormat"));
+			// Taken where it is five o'clock: the hour has one digit, and is padded like every field,
+			// so 1:23:45 and 12:03:45 can't share a name.
+			int offset = (29 - DateTime.UtcNow.Hour) % 24;
+			string zone = Environment.GetEnvironmentVariable("TZ");
+			Environment.SetEnvironmentVariable("TZ", "Etc/GMT" + (offset > 12 ? "+" + (24 - offset) : "-" + offset));
+			TimeZoneInfo.ClearCachedData();
+			try
+			{
+				DateTime before = DateTime.Now;
+				string name = stcTools.fileName("p", "SaveFormat");
+				Assert.That(name, Is.EqualTo(before.ToString("'pre-'yyyyMMdd-HHmmss'.jpg'")).Or.EqualTo(DateTime.Now.ToString("'pre-'yyyyMMdd-HHmmss'.jpg'")));
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("TZ", zone);
+				TimeZoneInfo.ClearCachedData();
+			}
 			StringAssert.EndsWith(".gif", stcTools.fileName("p", "FTPFormat"));
 			// An unknown or missing format is saved as PNG.
 			StringAssert.EndsWith(".png", stcTools.fileName("p", "CustomFormat"));

@@ -1,6 +1,9 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Net;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
 using SnapShot.Classes;
@@ -53,6 +56,39 @@ namespace SnapShot.Tests
 		}
 
 		[Test]
+		public void HostingUploadFailsWhenTheAnswerIsNeitherOkNorError()
+		{
+			SaveAccount("tester", "secret");
+			PutProfile("host", "UseSnapShot", "True", "FilePrefix", "up-");
+			// A server, reached as the proxy, that takes the upload and then answers "BUSY".
+			HttpListener server = new HttpListener();
+			server.Prefixes.Add("http://*:8766/");
+			server.Start();
+			ThreadPool.QueueUserWorkItem(state =>
+			{
+				foreach (string answer in new[] { "", "BUSY\nTry again later." })
+				{
+					HttpListenerContext context = server.GetContext();
+					context.Request.InputStream.CopyTo(Stream.Null);
+					byte[] body = Encoding.ASCII.GetBytes(answer);
+					context.Response.OutputStream.Write(body, 0, body.Length);
+					context.Response.Close();
+				}
+			});
+			IWebProxy proxy = WebRequest.DefaultWebProxy;
+			WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:8766/");
+			try
+			{
+				Assert.IsFalse(stcWebClient.Run(Picture(), "host", main));
+			}
+			finally
+			{
+				WebRequest.DefaultWebProxy = proxy;
+				server.Close();
+			}
+		}
+
+		[Test]
 		public void UpdateCheckTellsOfANewerVersion()
 		{
 			var messages = Answer(() => stcUpdates.runUpdate(), DialogResult.OK);
@@ -69,7 +105,10 @@ namespace SnapShot.Tests
 				"FTPPassword", "secret", "FTPDirectory", "/shots/", "FTPHTTPLocation", "http://www.example.org/shots/",
 				"FTPHTTPCopy", "True", "FTPFormat", "GIF", "FilePrefix", "ftp-");
 
+			string[] temporary = Directory.GetFiles(Path.GetTempPath());
 			Assert.IsTrue(stcFileTransferProtocol.Run(Picture(), "ftp", main));
+			// The image's temporary copy is gone again.
+			CollectionAssert.AreEquivalent(temporary, Directory.GetFiles(Path.GetTempPath()));
 
 			string link = Clipboard.GetText();
 			StringAssert.IsMatch(@"^http://www\.example\.org/shots/ftp-\d+-\d+\.gif$", link);

@@ -55,6 +55,10 @@ namespace SnapShot.Classes
 
                 myProcess.Start();
 
+                // The error stream is drained in the background, so a full error pipe can't stop
+                // the program before it closes its output.
+                myProcess.BeginErrorReadLine();
+
                 // Syncronous read the output as an example.
                 StreamReader myOutput = myProcess.StandardOutput;
                 string line;
@@ -72,6 +76,9 @@ namespace SnapShot.Classes
                             sb.AppendLine(line.TrimEnd(Environment.NewLine.ToCharArray()));
                         }
                 }
+
+                myProcess.WaitForExit();
+                myProcess.Close();
 
                 if (sb.ToString().Length > 0)
                 {

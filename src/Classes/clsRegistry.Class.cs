@@ -166,6 +166,8 @@ namespace SnapShot.Classes {
                 RegistryKey sourceSubKey = sourceKey.OpenSubKey(sourceSubKeyName);
                 RegistryKey destSubKey = destinationKey.CreateSubKey(sourceSubKeyName);
                 RecurseCopyKey(sourceSubKey, destSubKey);
+                sourceSubKey.Close();
+                destSubKey.Close();
             }
         }
 

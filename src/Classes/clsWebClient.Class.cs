@@ -83,6 +83,8 @@ namespace SnapShot.Classes
 
                         //upload!
                         wClient.UploadFile(url, "POST", uploadfilename);
+                        wClient.Dispose();
+                        File.Delete(localImageFile);
 
                         //reset the query string
                         q.Clear();
@@ -99,12 +101,17 @@ namespace SnapShot.Classes
 
                         //download the result!
                         wClient.DownloadFile(urlr, sTempFile);
+                        wClient.Dispose();
 
                         //Read the temporary file and parse the response.
                         string[] sLines = File.ReadAllLines(sTempFile);
+                        File.Delete(sTempFile);
 
                         if (sLines.Length > 0)
                         {
+                            // A missing second line counts as an empty message or result.
+                            if (sLines.Length < 2)
+                                sLines = new string[] { sLines[0], "" };
 
                             if (sLines[0] == "ERROR")
                             {
@@ -150,7 +157,8 @@ namespace SnapShot.Classes
                     }
                 }
 
-                return true;
+                // No connection, or an answer that is neither ERROR nor OK: nothing was confirmed.
+                return false;
             }
             catch(System.Exception err)
             {

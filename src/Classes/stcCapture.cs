@@ -153,6 +153,7 @@ namespace SnapShot.Classes
                     }
                 }
 
+                g.Dispose();
                 return bmp;
             }
             catch (Exception eException)

@@ -70,7 +70,15 @@ namespace SnapShot.Classes
                 }
 
                 // No progress dialog is shown, and the timeout is 10000 milliseconds.
-                myComputer.Network.UploadFile(TempSave, sDestinationURL, Username, Password, false, 10000);
+                try
+                {
+                    myComputer.Network.UploadFile(TempSave, sDestinationURL, Username, Password, false, 10000);
+                }
+                finally
+                {
+                    // The temp copy is removed whether the upload succeeded or failed.
+                    File.Delete(TempSave);
+                }
                 return true;
             }
             catch (Exception eException)

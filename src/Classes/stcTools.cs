@@ -54,9 +54,9 @@ namespace SnapShot.Classes
         {
             try
             {
-                // The fields are not zero-padded, so the timestamp length varies. Two captures in
-                // the same second with one profile get the same name.
-                String ObjTimeStamp = (DateTime.Now.Year.ToString() + DateTime.Now.Month + DateTime.Now.Day + "-" + DateTime.Now.Hour + DateTime.Now.Minute + DateTime.Now.Second);
+                // The fields are zero-padded, so every timestamp has the same length. Two captures
+                // in the same second with one profile get the same name.
+                String ObjTimeStamp = DateTime.Now.ToString("yyyyMMdd-HHmmss", System.Globalization.CultureInfo.InvariantCulture);
                 String ObjExtension;
                 String Prefix = stcProfiles.getProfileInfo(Profile, "FilePrefix");
 
@@ -141,7 +141,7 @@ namespace SnapShot.Classes
         public static String MimeType(String Filename)
         {
             // Returned when the extension has no Content Type value under HKEY_CLASSES_ROOT.
-            String mime = "application/octetstream";
+            String mime = "application/octet-stream";
             // The extension keeps its leading dot, e.g. ".png", which is the key name looked up
             // below.
             String ext = System.IO.Path.GetExtension(Filename).ToLower();
@@ -152,6 +152,8 @@ namespace SnapShot.Classes
             {
                 mime = rk.GetValue("Content Type").ToString();
             }
+            if (rk != null)
+                rk.Close();
             return mime;
         }
 

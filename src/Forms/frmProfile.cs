@@ -157,6 +157,8 @@ namespace SnapShot.Forms
                         // The name serves as the profile key and cannot be changed while editing.
                         this.txtProfileName.Enabled = false;
                         this.loadSettings(Profile);
+                        // Loading fired the change handlers; only the user's edits count.
+                        this.changesMade = false;
                         // isEdit is set after loadSettings, which is harmless only because nothing
                         // in loadSettings reads it; the screen thread started below does read it.
                         this.isEdit = true;
@@ -293,9 +295,8 @@ namespace SnapShot.Forms
                 {
                     // Load all the settings and add them to the text boxes, checkboxes, radiobuttons.
                     this.txtProfileName.Text = Profile;
-                    // Filling the controls fires their change handlers, so changesMade becomes
-                    // true while an existing profile loads, and Discard will ask before closing
-                    // even with no edits.
+                    // Filling the controls fires their change handlers; the constructor clears
+                    // changesMade afterwards, so Discard asks only after the user's edits.
                     this.txtDescription.Text = stcProfiles.getProfileInfo(Profile, "Description");
 
                     this.checkEnableHotkey.Checked = (stcProfiles.getProfileInfo(Profile, "UseHotKey") == "True");
@@ -410,7 +411,7 @@ namespace SnapShot.Forms
 
             private void ChangesMade()
             {
-                // This is only ever set to true; nothing in the form resets it.
+                // Set by every change handler; the constructor resets it after loading a profile.
                 this.changesMade = true;
             }
             

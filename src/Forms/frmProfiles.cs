@@ -14,6 +14,11 @@ namespace SnapShot.Forms
 		/// </summary>
 		frmMain dlgMain;
 
+		/// <summary>
+		/// Held by one refill at a time, so two refills started close together can't mix their rows.
+		/// </summary>
+		private readonly object refillLock = new object();
+
 		public frmProfiles(frmMain callback)
 		{
 			InitializeComponent();
@@ -27,6 +32,7 @@ namespace SnapShot.Forms
 		/// </summary>
 		private void clearAndFillList()
 		{
+			Monitor.Enter(refillLock);
 			try
 			{
 				if (objListProfiles.Items.Count > 0)
@@ -60,6 +66,10 @@ namespace SnapShot.Forms
 			catch (Exception ex)
 			{
 				stcError.Catch(ex);
+			}
+			finally
+			{
+				Monitor.Exit(refillLock);
 			}
 		}
 
@@ -150,6 +160,7 @@ namespace SnapShot.Forms
 					frmProfile diaProfile = new frmProfile(true, SnapShotString, dlgMain);
 					if (diaProfile.ShowDialog() == DialogResult.OK)
 						ThreadedRefill();
+					diaProfile.Dispose();
 				}
 			}
 			catch (Exception ex)
@@ -280,6 +291,7 @@ namespace SnapShot.Forms
 						stcProfiles.putProfileInfo(diaDuplicate.tbName.Text, "Enabled", "False");
 						ThreadedRefill();
 					}
+					diaDuplicate.Dispose();
 				}
 			}
 			catch (Exception ex)
