@@ -26,11 +26,11 @@ namespace SnapShot
 			this.noProfilesAvailableToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
 			this.tsProfiles = new System.Windows.Forms.ToolStripMenuItem();
-			this.configurationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.tsAccountSettings = new System.Windows.Forms.ToolStripMenuItem();
 			this.tsAbout = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
 			this.tsExitSnapShot = new System.Windows.Forms.ToolStripMenuItem();
-			this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+			this.tsVisitWebsite = new System.Windows.Forms.ToolStripMenuItem();
 			this.mm_contextMenuStrip.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -53,8 +53,8 @@ namespace SnapShot
 				this.tsProfileRun,
 				this.toolStripSeparator2,
 				this.tsProfiles,
-				this.configurationToolStripMenuItem,
-				this.toolStripMenuItem1,
+				this.tsAccountSettings,
+				this.tsVisitWebsite,
 				this.tsAbout,
 				this.toolStripSeparator1,
 				this.tsExitSnapShot});
@@ -90,12 +90,12 @@ namespace SnapShot
 			this.tsProfiles.Text = "Profiles";
 			this.tsProfiles.Click += new System.EventHandler(this.tsProfiles_Click);
 			// 
-			// configurationToolStripMenuItem
+			// tsAccountSettings
 			// 
-			this.configurationToolStripMenuItem.Name = "configurationToolStripMenuItem";
-			this.configurationToolStripMenuItem.Size = new System.Drawing.Size(164, 22);
-			this.configurationToolStripMenuItem.Text = "Account Settings";
-			this.configurationToolStripMenuItem.Click += new System.EventHandler(this.configurationToolStripMenuItem_Click);
+			this.tsAccountSettings.Name = "tsAccountSettings";
+			this.tsAccountSettings.Size = new System.Drawing.Size(164, 22);
+			this.tsAccountSettings.Text = "Account Settings";
+			this.tsAccountSettings.Click += new System.EventHandler(this.tsAccountSettings_Click);
 			// 
 			// tsAbout
 			// 
@@ -116,12 +116,12 @@ namespace SnapShot
 			this.tsExitSnapShot.Text = "Exit SnapShot";
 			this.tsExitSnapShot.Click += new System.EventHandler(this.tsExitSnapShot_Click);
 			// 
-			// toolStripMenuItem1
+			// tsVisitWebsite
 			// 
-			this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-			this.toolStripMenuItem1.Size = new System.Drawing.Size(164, 22);
-			this.toolStripMenuItem1.Text = "Visit Website";
-			this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+			this.tsVisitWebsite.Name = "tsVisitWebsite";
+			this.tsVisitWebsite.Size = new System.Drawing.Size(164, 22);
+			this.tsVisitWebsite.Text = "Visit Website";
+			this.tsVisitWebsite.Click += new System.EventHandler(this.tsVisitWebsite_Click);
 			// 
 			// frmMain
 			// 
@@ -154,7 +154,7 @@ namespace SnapShot
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
 		private System.Windows.Forms.ToolStripMenuItem tsAbout;
 		private System.Windows.Forms.ToolStripMenuItem noProfilesAvailableToolStripMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem configurationToolStripMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem tsAccountSettings;
+		private System.Windows.Forms.ToolStripMenuItem tsVisitWebsite;
 	}
 }

@@ -207,7 +207,7 @@ namespace SnapShot
 			diaAbout.ShowDialog();
 		}
 
-		private void configurationToolStripMenuItem_Click(object sender, EventArgs e)
+		private void tsAccountSettings_Click(object sender, EventArgs e)
 		{
 			frmAccount diaAccount = new frmAccount();
 			diaAccount.ShowDialog();
@@ -238,7 +238,7 @@ namespace SnapShot
 			}
 		}
 
-		private void toolStripMenuItem1_Click(object sender, EventArgs e)
+		private void tsVisitWebsite_Click(object sender, EventArgs e)
 		{
 			System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("http://snapshot.example/"));
 		}
