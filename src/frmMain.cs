@@ -47,27 +47,27 @@ namespace SnapShot
 			}
 			keyHook = new KeyboardHook(this);
 
-			foreach (string SnapShotString in stcProfiles.listProfiles())
+			foreach (string profileName in stcProfiles.listProfiles())
 			{
-				if (stcProfiles.getProfileInfo(SnapShotString, "Enabled") != "True")
+				if (stcProfiles.getProfileInfo(profileName, "Enabled") != "True")
 					continue;
-				if (stcProfiles.getProfileInfo(SnapShotString, "UseHotKey") != "True")
+				if (stcProfiles.getProfileInfo(profileName, "UseHotKey") != "True")
 					continue;
 
 				bool ctrl, alt, shift;
-				ctrl = stcProfiles.getProfileInfo(SnapShotString, "HotKeyCtrl") == "True" ? true : false;
-				alt = stcProfiles.getProfileInfo(SnapShotString, "HotKeyAlt") == "True" ? true : false;
-				shift = stcProfiles.getProfileInfo(SnapShotString, "HotKeyShift") == "True" ? true : false;
+				ctrl = stcProfiles.getProfileInfo(profileName, "HotKeyCtrl") == "True" ? true : false;
+				alt = stcProfiles.getProfileInfo(profileName, "HotKeyAlt") == "True" ? true : false;
+				shift = stcProfiles.getProfileInfo(profileName, "HotKeyShift") == "True" ? true : false;
 
 				// Modifier bits follow the Win32 hotkey flags: Alt 1, Ctrl 2, Shift 4, so
 				// Ctrl+Shift gives 6. HotKey holds the Keys value as a decimal string.
-				if (stcProfiles.getProfileInfo(SnapShotString, "HotKey").Length > 0)
+				if (stcProfiles.getProfileInfo(profileName, "HotKey").Length > 0)
 					keyHook.RegisterHotKey((ModifierKeys)(uint)(
 						(ctrl ? 2 : 0) |
 						(alt ? 1 : 0) |
 						(shift ? 4 : 0)),
-						(Keys)Convert.ToInt32(stcProfiles.getProfileInfo(SnapShotString, "HotKey")),
-						SnapShotString);
+						(Keys)Convert.ToInt32(stcProfiles.getProfileInfo(profileName, "HotKey")),
+						profileName);
 			}
 		}
 
@@ -100,13 +100,13 @@ namespace SnapShot
 				tsProfileRun.DropDownItems.Clear();
 
 				ToolStripMenuItem ssToolItem;
-				foreach (string SnapShotString in stcProfiles.listProfiles())
+				foreach (string profileName in stcProfiles.listProfiles())
 				{
-					if (stcProfiles.getProfileInfo(SnapShotString, "Enabled") != "True")
+					if (stcProfiles.getProfileInfo(profileName, "Enabled") != "True")
 						continue;
 					
 					ssToolItem = new ToolStripMenuItem();
-					ssToolItem.Text = SnapShotString;
+					ssToolItem.Text = profileName;
 					ssToolItem.Font = new Font("Segoe UI", 9, FontStyle.Regular, GraphicsUnit.Point, 0);
 					ssToolItem.Click += new System.EventHandler(this.tsItem_Click);
 
@@ -160,8 +160,8 @@ namespace SnapShot
 
 			StringBuilder sb = new StringBuilder();
 			
-			foreach (string var in messages)
-				sb.AppendLine(" • " + var);
+			foreach (string message in messages)
+				sb.AppendLine(" • " + message);
 
 			// The balloon is raised through stcInvoke; on "fail" it is shown directly from this
 			// thread.

@@ -41,18 +41,18 @@ namespace SnapShot.Forms
 						objListProfiles.Items.Clear();
 				}
 
-				List<string> smk;
-				foreach (string SnapShotString in stcProfiles.listProfiles())
+				List<string> columns;
+				foreach (string profileName in stcProfiles.listProfiles())
 				{
-					smk = new List<string>();
-					smk.Add(SnapShotString);
-					smk.Add(stcProfiles.getProfileInfo(SnapShotString, "Description"));
-					smk.Add(stcProfiles.getProfileInfo(SnapShotString, "HotKeyString"));
+					columns = new List<string>();
+					columns.Add(profileName);
+					columns.Add(stcProfiles.getProfileInfo(profileName, "Description"));
+					columns.Add(stcProfiles.getProfileInfo(profileName, "HotKeyString"));
 					// Only the exact string "True" shows as Yes; any other stored value shows as
 					// No.
-					smk.Add(stcProfiles.getProfileInfo(SnapShotString, "Enabled") == "True" ? "Yes" : "No");
+					columns.Add(stcProfiles.getProfileInfo(profileName, "Enabled") == "True" ? "Yes" : "No");
 
-					string[] datarow = smk.ToArray();
+					string[] datarow = columns.ToArray();
 
 					if ((string)stcInvoke.Invoke(this, "invokeAddLVItem", new object[] { datarow }) == "fail")
 						this.invokeAddLVItem(datarow);
@@ -156,8 +156,8 @@ namespace SnapShot.Forms
 			{
 				if (objListProfiles.SelectedItems.Count > 0)
 				{
-					string SnapShotString = objListProfiles.SelectedItems[0].Text;
-					frmProfile diaProfile = new frmProfile(true, SnapShotString, dlgMain);
+					string profileName = objListProfiles.SelectedItems[0].Text;
+					frmProfile diaProfile = new frmProfile(true, profileName, dlgMain);
 					if (diaProfile.ShowDialog() == DialogResult.OK)
 						ThreadedRefill();
 					diaProfile.Dispose();
@@ -175,11 +175,11 @@ namespace SnapShot.Forms
 			{
 				if (objListProfiles.SelectedItems.Count > 0)
 				{
-					string SnapShotString = objListProfiles.SelectedItems[0].Text;
+					string profileName = objListProfiles.SelectedItems[0].Text;
 					// Writes and refreshes only when the stored value is not already "True".
-					if (stcProfiles.getProfileInfo(SnapShotString, "Enabled") != "True")
+					if (stcProfiles.getProfileInfo(profileName, "Enabled") != "True")
 					{
-						stcProfiles.putProfileInfo(SnapShotString, "Enabled", "True");
+						stcProfiles.putProfileInfo(profileName, "Enabled", "True");
 						ThreadedRefill();
 					}
 				}
@@ -213,10 +213,10 @@ namespace SnapShot.Forms
 			{
 				if (objListProfiles.SelectedItems.Count > 0)
 				{
-					string SnapShotString = objListProfiles.SelectedItems[0].Text;
-					if (stcProfiles.getProfileInfo(SnapShotString, "Enabled") != "False")
+					string profileName = objListProfiles.SelectedItems[0].Text;
+					if (stcProfiles.getProfileInfo(profileName, "Enabled") != "False")
 					{
-						stcProfiles.putProfileInfo(SnapShotString, "Enabled", "False");
+						stcProfiles.putProfileInfo(profileName, "Enabled", "False");
 						Thread thrRefill = new Thread(clearAndFillList);
 						thrRefill.Start();
 					}
@@ -260,11 +260,11 @@ namespace SnapShot.Forms
 			{
 				if (objListProfiles.SelectedItems.Count > 0)
 				{
-					string SnapShotString = objListProfiles.SelectedItems[0].Text;
+					string profileName = objListProfiles.SelectedItems[0].Text;
 					// Nothing is deleted unless the user confirms with OK.
-					if (MessageBox.Show("Are you sure you want to delete profile: " + SnapShotString, "Confirmation", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.OK)
+					if (MessageBox.Show("Are you sure you want to delete profile: " + profileName, "Confirmation", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.OK)
 					{
-						stcProfiles.deleteProfile(SnapShotString);
+						stcProfiles.deleteProfile(profileName);
 						ThreadedRefill();
 					}
 				}
@@ -281,11 +281,11 @@ namespace SnapShot.Forms
 			{
 				if (objListProfiles.SelectedItems.Count > 0)
 				{
-					string SnapShotString = objListProfiles.SelectedItems[0].Text;
+					string profileName = objListProfiles.SelectedItems[0].Text;
 					frmDuplicate diaDuplicate = new frmDuplicate();
 					if (diaDuplicate.ShowDialog() == DialogResult.OK)
 					{
-						stcRegistry.copyProfile(SnapShotString, diaDuplicate.tbName.Text);
+						stcRegistry.copyProfile(profileName, diaDuplicate.tbName.Text);
 						// The copy is stored as disabled, so registerKeys skips it until it is
 						// enabled here.
 						stcProfiles.putProfileInfo(diaDuplicate.tbName.Text, "Enabled", "False");
