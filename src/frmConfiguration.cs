@@ -97,7 +97,7 @@ namespace SnapShot
 			// Written to the settings file at once, not on Apply, and also fires for the button
 			// being unchecked. The key stores the control's Name, which the switch in Load
 			// matches, so renaming a radio button breaks the round trip.
-			dlgMain.iclsIni.IniWriteValue("Configuration", "DefaultAction", rButton.Name.ToString());
+			dlgMain.iclsIni.IniWriteValue("Configuration", "DefaultAction", rButton.Name);
 			setEditedfR();
 		}
 
@@ -106,7 +106,7 @@ namespace SnapShot
 			RadioButton rButton = (RadioButton)sender;
 			// Saved immediately like DefaultAction; Load matches "radioDoNothing" and
 			// "radioUpload" by control name.
-			dlgMain.iclsIni.IniWriteValue("Configuration", "AfterSave", rButton.Name.ToString());
+			dlgMain.iclsIni.IniWriteValue("Configuration", "AfterSave", rButton.Name);
 			// Copying the link is only offered while uploading is selected.
 			checkCopylink.Enabled = radioUpload.Checked;
 			setEditedfR();

@@ -55,14 +55,14 @@ namespace SnapShot
 					continue;
 
 				bool ctrl, alt, shift;
-				ctrl = stcProfiles.getProfileInfo(profileName, "HotKeyCtrl") == "True" ? true : false;
-				alt = stcProfiles.getProfileInfo(profileName, "HotKeyAlt") == "True" ? true : false;
-				shift = stcProfiles.getProfileInfo(profileName, "HotKeyShift") == "True" ? true : false;
+				ctrl = stcProfiles.getProfileInfo(profileName, "HotKeyCtrl") == "True";
+				alt = stcProfiles.getProfileInfo(profileName, "HotKeyAlt") == "True";
+				shift = stcProfiles.getProfileInfo(profileName, "HotKeyShift") == "True";
 
 				// Modifier bits follow the Win32 hotkey flags: Alt 1, Ctrl 2, Shift 4, so
 				// Ctrl+Shift gives 6. HotKey holds the Keys value as a decimal string.
 				if (stcProfiles.getProfileInfo(profileName, "HotKey").Length > 0)
-					keyHook.RegisterHotKey((ModifierKeys)(uint)(
+					keyHook.RegisterHotKey((ModifierKeys)(
 						(ctrl ? 2 : 0) |
 						(alt ? 1 : 0) |
 						(shift ? 4 : 0)),
@@ -117,9 +117,7 @@ namespace SnapShot
 
 		private void tsItem_Click(object sender, EventArgs e)
 		{
-			ToolStripMenuItem item = (ToolStripMenuItem)sender;
-			string profileName = item.Text;
-			runProfile(profileName);
+			runProfile(((ToolStripMenuItem)sender).Text);
 		}
 
 		public void runProfile(string Profile)

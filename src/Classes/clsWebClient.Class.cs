@@ -53,7 +53,7 @@ namespace SnapShot.Classes
 
                         //Check global configuration and do assignments
 
-                        string Serial = stcRegistry.GetString(@"\Configuration", "Serial");;
+                        string Serial = stcRegistry.GetString(@"\Configuration", "Serial");
                         string Username = stcRegistry.GetString(@"\Configuration", "Username");
                         string Password = stcRegistry.GetString(@"\Configuration", "Password");
 
@@ -62,9 +62,6 @@ namespace SnapShot.Classes
 
                         // URL to check result (so we don't have to wait for feedback)
                         string urlr = "http://snapshot.example/api/get_result.php";
-
-                        // Filename to upload (full path)
-                        string uploadfilename = localImageFile;
 
                         // Collection containing temporarely data, grrr...
                         NameValueCollection q = new NameValueCollection();
@@ -82,7 +79,7 @@ namespace SnapShot.Classes
                         wClient.QueryString = q;
 
                         //upload!
-                        wClient.UploadFile(url, "POST", uploadfilename);
+                        wClient.UploadFile(url, "POST", localImageFile);
                         wClient.Dispose();
                         File.Delete(localImageFile);
 
@@ -129,14 +126,10 @@ namespace SnapShot.Classes
 
                             if (sLines[0] == "OK")
                             {
-                                string Result = sLines[1];
-
-                                bool resultCopy = stcProfiles.getProfileInfo(Profile, "SnapShotHTTPCopy") == "True" ? true : false;
-
-                                if (resultCopy)
+                                if (stcProfiles.getProfileInfo(Profile, "SnapShotHTTPCopy") == "True")
                                 {
                                     //set clipboard
-                                    dlgMain.setClipboard(Result);
+                                    dlgMain.setClipboard(sLines[1]);
                                 }
 
                                 return true;

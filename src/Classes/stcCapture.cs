@@ -86,7 +86,7 @@ namespace SnapShot.Classes
                     return totalBounds;
                 }
 
-                foreach (String line in screens.Split(Convert.ToChar(",")))
+                foreach (String line in screens.Split(','))
                 {
                     v = Convert.ToInt16(line);
                     // Indices at or past the screen count are skipped and add neither width nor
@@ -137,10 +137,10 @@ namespace SnapShot.Classes
                 // Screens are copied left to right in listed order, all top-aligned at y = 0.
                 // Below a shorter monitor the bitmap is left unfilled.
                 System.Drawing.Bitmap bmp = new Bitmap(totalBounds[0], totalBounds[1]);
-                System.Drawing.Graphics g = Graphics.FromImage(bmp) as Graphics;
+                System.Drawing.Graphics g = Graphics.FromImage(bmp);
 
                 int v;
-                foreach (String line in screens.Split(Convert.ToChar(",")))
+                foreach (String line in screens.Split(','))
                 {
                     v = Convert.ToInt16(line);
 
@@ -184,7 +184,7 @@ namespace SnapShot.Classes
             IntPtr bmp = GDI32.CreateCompatibleBitmap(dc1, width, height);
             IntPtr oldbmp = GDI32.SelectObject(dc2, bmp);
 
-            GDI32.BitBlt(dc2, 0, 0, width, height, dc1, 0, 0, 0x00CC0020); // SRCCOPY
+            GDI32.BitBlt(dc2, 0, 0, width, height, dc1, 0, 0, (int)CopyPixelOperation.SourceCopy);
             // The old bitmap is selected back before DeleteDC, so the DC is deleted in its initial
             // state and bmp is released from it.
             GDI32.SelectObject(dc2, oldbmp);

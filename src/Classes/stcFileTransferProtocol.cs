@@ -34,8 +34,8 @@ namespace SnapShot.Classes
                 String Username = stcProfiles.getProfileInfo(Profile, "FTPUsername");
                 String Port = stcProfiles.getProfileInfo(Profile, "FTPPort");
                 String HTTPFolder = stcTools.fixSlashes("/", stcProfiles.getProfileInfo(Profile, "FTPHTTPLocation"), false, false);
-                Boolean HTTPCopyLink = (stcProfiles.getProfileInfo(Profile, "FTPHTTPCopy") == "True" ? true : false);
-                Boolean Anonymous = (stcProfiles.getProfileInfo(Profile, "FTPAnonymous") == "True" ? true : false);
+                Boolean HTTPCopyLink = stcProfiles.getProfileInfo(Profile, "FTPHTTPCopy") == "True";
+                Boolean Anonymous = stcProfiles.getProfileInfo(Profile, "FTPAnonymous") == "True";
 
                 // Anything other than JPEG or GIF, including an empty setting, is encoded as PNG,
                 // which matches the extension fileName picks.

@@ -190,7 +190,7 @@ namespace SnapShot.Classes
             foreach (byte b in hash) 
             { 
                 // "x2" keeps the leading zero, so every byte yields exactly two characters.
-                sb.Append(b.ToString("x2").ToLower()); 
+                sb.Append(b.ToString("x2")); 
             } 
             return sb.ToString();
         }

@@ -318,7 +318,7 @@ namespace SnapShot.Forms
                         radioWholeScreen.Checked = true;
 
                         // Temporarily save the screens to an array.
-                        toBeChecked = stcProfiles.getProfileInfo(Profile, "Screens").Split(Convert.ToChar(","));
+                        toBeChecked = stcProfiles.getProfileInfo(Profile, "Screens").Split(',');
                     }
 
                     // This must be assigned before startPopulationScreenList, because
